@@ -1,0 +1,355 @@
+using System;
+using System.Collections;
+using System.Runtime.CompilerServices;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace GroupFileRename
+{
+	public partial class Form1 : System.Windows.Forms.Form
+	{
+		private object[] FileList;
+		private object[] ExtList;
+		private object[] NewFileList;
+		private object[] NewExtList;
+		private object[] Status;
+		private object FileListSize;
+		private object path;
+		private object Mode;
+		private object NeedPreview;
+		internal virtual System.Windows.Forms.ListView ListView1 { get; set; }
+
+		private void Button3_Click(object sender, System.EventArgs e)
+		{
+			object result;
+			object i;
+			object j;
+			object k;
+			if (BooleanType.FromObject(this.NeedPreview))
+			{
+				Interaction.MsgBox("Please press Preview button to preview first", MsgBoxStyle.OkOnly, null);
+			}
+			else
+			{
+				if (ObjectType.ObjTst(this.Mode, "trial", false) == 0)
+				{
+					result = Interaction.MsgBox("Trial version Group Files Rename can only rename 10 files.  To rename all files, please use full version.  Do you want to proceed?", MsgBoxStyle.YesNo, null);
+				}
+				else
+				{
+					result = Interaction.MsgBox("Click yes to proceed the renaming and no to go back", MsgBoxStyle.YesNo, null);
+				}
+				if (ObjectType.ObjTst(result, MsgBoxResult.Yes, false) == 0)
+				{
+					j = ObjectType.SubObj(this.FileListSize, 1);
+					for (k = 0; ObjectType.ObjTst(k, j, false) <= 0; k = ObjectType.AddObj(k, 1))
+					{
+						this.Status[IntegerType.FromObject(k)] = "";
+					}
+					k = 0;
+					j = 0;
+					while (BooleanType.FromObject(ObjectType.BitAndObj(ObjectType.ObjTst(k, this.FileListSize, false) < 0, ObjectType.BitOrObj(ObjectType.ObjTst(this.Mode, "trial", false) != 0, ObjectType.ObjTst(j, 9, false) <= 0))))
+					{
+						if (ObjectType.ObjTst(this.NewFileList[IntegerType.FromObject(k)], "", false) != 0)
+						{
+							result = "Pass";
+							try
+							{
+								Microsoft.VisualBasic.FileSystem.Rename(StringType.FromObject(ObjectType.AddObj(ObjectType.AddObj(ObjectType.AddObj(this.path, this.FileList[IntegerType.FromObject(k)]), "."), this.ExtList[IntegerType.FromObject(k)])), StringType.FromObject(ObjectType.AddObj(ObjectType.AddObj(ObjectType.AddObj(this.path, this.NewFileList[IntegerType.FromObject(k)]), "."), this.NewExtList[IntegerType.FromObject(k)])));
+							}
+							catch (Exception ex)
+							{
+								ProjectData.SetProjectError(ex);
+								result = "Fail";
+								ProjectData.ClearProjectError();
+							}
+							if (ObjectType.ObjTst(result, "Pass", false) == 0)
+							{
+								this.FileList[IntegerType.FromObject(k)] = RuntimeHelpers.GetObjectValue(this.NewFileList[IntegerType.FromObject(k)]);
+								this.ExtList[IntegerType.FromObject(k)] = RuntimeHelpers.GetObjectValue(this.NewExtList[IntegerType.FromObject(k)]);
+								this.NewFileList[IntegerType.FromObject(k)] = "";
+								this.NewExtList[IntegerType.FromObject(k)] = "";
+								this.Status[IntegerType.FromObject(k)] = "Pass";
+							}
+							else
+							{
+								this.Status[IntegerType.FromObject(k)] = "Fail";
+							}
+							j = ObjectType.AddObj(j, 1);
+						}
+						else
+						{
+							this.Status[IntegerType.FromObject(k)] = "";
+						}
+						k = ObjectType.AddObj(k, 1);
+					}
+					if (BooleanType.FromObject(ObjectType.BitAndObj(ObjectType.ObjTst(j, 10, false) == 0, ObjectType.ObjTst(this.Mode, "trial", false) == 0)))
+					{
+						object last = ObjectType.SubObj(this.FileListSize, 1);
+						for (i = k; ObjectType.ObjTst(i, last, false) <= 0; i = ObjectType.AddObj(i, 1))
+						{
+							if (ObjectType.ObjTst(this.NewFileList[IntegerType.FromObject(i)], "", false) == 0)
+							{
+								this.Status[IntegerType.FromObject(i)] = "";
+							}
+							else
+							{
+								this.NewFileList[IntegerType.FromObject(i)] = "";
+								this.NewExtList[IntegerType.FromObject(i)] = "";
+								this.Status[IntegerType.FromObject(i)] = "Skipped";
+							}
+						}
+					}
+					this.ListView1.Items.Clear();
+					j = ObjectType.SubObj(this.FileListSize, 1);
+					for (k = 0; ObjectType.ObjTst(k, j, false) <= 0; k = ObjectType.AddObj(k, 1))
+					{
+						if (ObjectType.ObjTst(this.ExtList[IntegerType.FromObject(k)], "", false) != 0)
+						{
+							LateBinding.LateCall(this.ListView1.Items, null, "Add", new object[] { ObjectType.AddObj(ObjectType.AddObj(this.FileList[IntegerType.FromObject(k)], "."), this.ExtList[IntegerType.FromObject(k)]) }, null, null);
+						}
+						else
+						{
+							object[] arg = new object[] { RuntimeHelpers.GetObjectValue(this.FileList[IntegerType.FromObject(k)]) };
+							bool[] array = new bool[] { true };
+							LateBinding.LateCall(this.ListView1.Items, null, "Add", arg, null, array);
+							if (array[0])
+							{
+								this.FileList[IntegerType.FromObject(k)] = RuntimeHelpers.GetObjectValue(arg[0]);
+							}
+						}
+						if (ObjectType.ObjTst(this.NewExtList[IntegerType.FromObject(k)], "", false) != 0)
+						{
+							LateBinding.LateCall(this.ListView1.Items[IntegerType.FromObject(k)].SubItems, null, "Add", new object[] { ObjectType.AddObj(ObjectType.AddObj(this.NewFileList[IntegerType.FromObject(k)], "."), this.NewExtList[IntegerType.FromObject(k)]) }, null, null);
+						}
+						else
+						{
+							object[] arg = new object[] { RuntimeHelpers.GetObjectValue(this.NewFileList[IntegerType.FromObject(k)]) };
+							bool[] array2 = new bool[] { true };
+							LateBinding.LateCall(this.ListView1.Items[IntegerType.FromObject(k)].SubItems, null, "Add", arg, null, array2);
+							if (array2[0])
+							{
+								this.NewFileList[IntegerType.FromObject(k)] = RuntimeHelpers.GetObjectValue(arg[0]);
+							}
+						}
+						object[] arg2 = new object[] { RuntimeHelpers.GetObjectValue(this.Status[IntegerType.FromObject(k)]) };
+						bool[] array3 = new bool[] { true };
+						LateBinding.LateCall(this.ListView1.Items[IntegerType.FromObject(k)].SubItems, null, "Add", arg2, null, array3);
+						if (array3[0])
+						{
+							this.Status[IntegerType.FromObject(k)] = RuntimeHelpers.GetObjectValue(arg2[0]);
+						}
+						if (ObjectType.ObjTst(this.Status[IntegerType.FromObject(k)], "Pass", false) == 0)
+						{
+							this.ListView1.Items[IntegerType.FromObject(k)].ForeColor = System.Drawing.Color.Green;
+						}
+						else if (ObjectType.ObjTst(this.Status[IntegerType.FromObject(k)], "Fail", false) == 0)
+						{
+							this.ListView1.Items[IntegerType.FromObject(k)].ForeColor = System.Drawing.Color.Red;
+						}
+						else if (ObjectType.ObjTst(this.Status[IntegerType.FromObject(k)], "Skipped", false) == 0)
+						{
+							this.ListView1.Items[IntegerType.FromObject(k)].ForeColor = System.Drawing.Color.Orange;
+						}
+					}
+				}
+				this.NeedPreview = true;
+			}
+		}
+
+		private void Form1_Load(object sender, System.EventArgs e)
+		{
+			string subKeyName = "Software\\" + "\\BravoVan";
+			Microsoft.Win32.RegistryKey registryKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(subKeyName, false);
+			if (registryKey != null)
+			{
+				string str = StringType.FromObject(registryKey.GetValue("Record"));
+				registryKey.Close();
+				if (StringType.StrCmp(str, "REGISTRATION-RECORD-PLACEHOLDER", false) == 0)
+				{
+					this.Mode = "full";
+				}
+			}
+		}
+
+		public void InsertRegistry()
+		{
+			Microsoft.Win32.RegistryKey registryKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE\\" + "\\BravoVan", true);
+			if (registryKey == null)
+			{
+				registryKey = Microsoft.Win32.Registry.LocalMachine.CreateSubKey("SOFTWARE\\" + "\\BravoVan");
+			}
+			if (registryKey != null)
+			{
+				registryKey.SetValue("Record", "REGISTRATION-RECORD-PLACEHOLDER");
+				registryKey.Close();
+				this.Mode = "full";
+			}
+			else
+			{
+				Interaction.MsgBox("Registry access problem, please contact the program supplier", MsgBoxStyle.OkOnly, null);
+			}
+		}
+
+		private void MenuItem3_Click(object sender, System.EventArgs e)
+		{
+			this.Button1_Click(RuntimeHelpers.GetObjectValue(sender), e);
+		}
+
+		private void MenuItem5_Click(object sender, System.EventArgs e)
+		{
+			this.Button2_Click(RuntimeHelpers.GetObjectValue(sender), e);
+		}
+
+		private void MenuItem8_Click(object sender, System.EventArgs e)
+		{
+			this.Button3_Click(RuntimeHelpers.GetObjectValue(sender), e);
+		}
+
+		private void MenuItem9_Click(object sender, System.EventArgs e)
+		{
+			if (ObjectType.ObjTst(this.Mode, "trial", false) == 0)
+			{
+				object obj = Interaction.InputBox("Please enter key", "", "", -1, -1);
+				if (ObjectType.ObjTst(obj, "REGISTRATION-KEY-PLACEHOLDER", false) == 0)
+				{
+					this.InsertRegistry();
+					Interaction.MsgBox("Your Group File Rename is now in full mode.", MsgBoxStyle.OkOnly, null);
+				}
+				else
+				{
+					Interaction.MsgBox("The key you enter was wrong.", MsgBoxStyle.OkOnly, null);
+				}
+			}
+			else
+			{
+				Interaction.MsgBox("Your Group File Rename is in full mode, there is no need to enter register key", MsgBoxStyle.OkOnly, null);
+			}
+		}
+
+		private void MenuItem11_Click(object sender, System.EventArgs e)
+		{
+			Form2 form = new Form2();
+			form.Show();
+		}
+
+		private void MenuItem10_Click(object sender, System.EventArgs e)
+		{
+			object obj = "Pass";
+			try
+			{
+				System.Diagnostics.Process.Start("http://www.quaredor.com/GroupFilesRename");
+			}
+			catch (Exception ex)
+			{
+				ProjectData.SetProjectError(ex);
+				obj = "Fail";
+				ProjectData.ClearProjectError();
+			}
+			if (ObjectType.ObjTst(obj, "Fail", false) == 0)
+			{
+				Interaction.MsgBox("To purchase, please visit http://www.quaredor.com/GroupFilesRename", MsgBoxStyle.OkOnly, null);
+			}
+		}
+
+		private void MenuItem6_Click(object sender, System.EventArgs e)
+		{
+			System.Diagnostics.Process.Start("GroupFilesRename.hlp");
+		}
+
+		private void MenuItem2_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void RadioButton1_CheckedChanged(object sender, System.EventArgs e)
+		{
+			this.NeedPreview = true;
+		}
+
+		private void RadioButton2_CheckedChanged(object sender, System.EventArgs e)
+		{
+			this.NeedPreview = true;
+		}
+
+		private void RadioButton3_CheckedChanged(object sender, System.EventArgs e)
+		{
+			this.NeedPreview = true;
+		}
+
+		private void RadioButton4_CheckedChanged(object sender, System.EventArgs e)
+		{
+			this.NeedPreview = true;
+		}
+
+		private void RadioButton5_CheckedChanged(object sender, System.EventArgs e)
+		{
+			this.NeedPreview = true;
+		}
+
+		private void RadioButton6_CheckedChanged(object sender, System.EventArgs e)
+		{
+			this.NeedPreview = true;
+		}
+
+		private void RadioButton7_CheckedChanged(object sender, System.EventArgs e)
+		{
+			this.NeedPreview = true;
+		}
+
+		private void RadioButton8_CheckedChanged(object sender, System.EventArgs e)
+		{
+			this.NeedPreview = true;
+		}
+
+		private void RadioButton9_CheckedChanged(object sender, System.EventArgs e)
+		{
+			this.NeedPreview = true;
+		}
+
+		private void RadioButton10_CheckedChanged(object sender, System.EventArgs e)
+		{
+			this.NeedPreview = true;
+		}
+
+		private void RadioButton11_CheckedChanged(object sender, System.EventArgs e)
+		{
+			this.NeedPreview = true;
+		}
+
+		private void RadioButton12_CheckedChanged(object sender, System.EventArgs e)
+		{
+			this.NeedPreview = true;
+		}
+
+		private void RadioButton13_CheckedChanged(object sender, System.EventArgs e)
+		{
+			this.NeedPreview = true;
+		}
+
+		private void RadioButton14_CheckedChanged(object sender, System.EventArgs e)
+		{
+			this.NeedPreview = true;
+		}
+
+		private void RadioButton15_CheckedChanged(object sender, System.EventArgs e)
+		{
+			this.NeedPreview = true;
+		}
+
+		public class myReverserClass : IComparer
+		{
+			public int Compare(object x, object y)
+			{
+				return new CaseInsensitiveComparer().Compare(RuntimeHelpers.GetObjectValue(y), RuntimeHelpers.GetObjectValue(x));
+			}
+		}
+
+		public class myNormalClass : IComparer
+		{
+			public int Compare(object x, object y)
+			{
+				return new CaseInsensitiveComparer().Compare(RuntimeHelpers.GetObjectValue(x), RuntimeHelpers.GetObjectValue(y));
+			}
+		}
+	}
+}
