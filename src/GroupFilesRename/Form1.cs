@@ -8,17 +8,6 @@ namespace GroupFileRename
 {
 	public partial class Form1 : System.Windows.Forms.Form
 	{
-		private object[] FileList;
-		private object[] ExtList;
-		private object[] NewFileList;
-		private object[] NewExtList;
-		private object[] Status;
-		private object FileListSize;
-		private object path;
-		private object Mode;
-		private object NeedPreview;
-		internal virtual System.Windows.Forms.ListView ListView1 { get; set; }
-
 		private void Button3_Click(object sender, System.EventArgs e)
 		{
 			object result;
