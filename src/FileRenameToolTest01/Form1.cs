@@ -30,10 +30,10 @@ namespace GroupFileRename
                 FileListSize = 0;
 
                 //Get first file in folder
-                object anFile = FileSystem.Dir(Label1.Text + "\\" + TextBox1.Text, FileAttribute.Normal);
+                object anFile = FileSystem.Dir(Label1.Text + Path.DirectorySeparatorChar + TextBox1.Text, FileAttribute.Normal);
 
                 //Set up variable for path only
-                path = Label1.Text + "\\";
+                path = Label1.Text + Path.DirectorySeparatorChar;
                 {
                     while (Convert.ToString(anFile) != "")
                     {

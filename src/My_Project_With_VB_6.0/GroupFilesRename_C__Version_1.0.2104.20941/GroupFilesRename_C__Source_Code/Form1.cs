@@ -67,9 +67,9 @@ namespace GroupFileRename
                 else
                 {
                     if (Operators.ConditionalCompareObjectNotEqual(ExtList[Conversions.ToInteger(N)], "", false))
-                        FD = FormatedDateOfFile(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Label1.Text + @"\", FileList[Conversions.ToInteger(N)]), "."), ExtList[Conversions.ToInteger(N)]), ComboBox3.SelectedItem);
+                        FD = FormatedDateOfFile(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Label1.Text + Path.DirectorySeparatorChar, FileList[Conversions.ToInteger(N)]), "."), ExtList[Conversions.ToInteger(N)]), ComboBox3.SelectedItem);
                     else
-                        FD = FormatedDateOfFile(Operators.ConcatenateObject(Label1.Text + @"\", FileList[Conversions.ToInteger(N)]), ComboBox3.SelectedItem);
+                        FD = FormatedDateOfFile(Operators.ConcatenateObject(Label1.Text + Path.DirectorySeparatorChar, FileList[Conversions.ToInteger(N)]), ComboBox3.SelectedItem);
                     if (Operators.ConditionalCompareObjectNotEqual(FD, "", false))
                     {
                         NewFileList[Conversions.ToInteger(N)] = Operators.ConcatenateObject(Operators.ConcatenateObject(Strings.Left(Conversions.ToString(FileList[Conversions.ToInteger(N)]), (int)Math.Round(Conversion.Val(TextBox23.Text) - 1d)), FD), Strings.Mid(Conversions.ToString(FileList[Conversions.ToInteger(N)]), (int)Math.Round(Conversion.Val(TextBox23.Text))));
@@ -92,9 +92,9 @@ namespace GroupFileRename
             for (N = 0; Conversions.ToDouble(N) <= loopTo; N = Operators.AddObject(N, 1))
             {
                 if (Operators.ConditionalCompareObjectNotEqual(ExtList[Conversions.ToInteger(N)], "", false))
-                    FDE = FormatedDateOfFile(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject((Label1.Text + @"\"), FileList[Conversions.ToInteger(N)]), "."), ExtList[Conversions.ToInteger(N)]), ComboBox4.SelectedItem);
+                    FDE = FormatedDateOfFile(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject((Label1.Text + Path.DirectorySeparatorChar), FileList[Conversions.ToInteger(N)]), "."), ExtList[Conversions.ToInteger(N)]), ComboBox4.SelectedItem);
                 else
-                    FDE = FormatedDateOfFile(Operators.ConcatenateObject((Label1.Text + @"\"), FileList[Conversions.ToInteger(N)]), ComboBox4.SelectedItem);
+                    FDE = FormatedDateOfFile(Operators.ConcatenateObject((Label1.Text + Path.DirectorySeparatorChar), FileList[Conversions.ToInteger(N)]), ComboBox4.SelectedItem);
                 if (Operators.ConditionalCompareObjectNotEqual(FDE, "", false))
                 {
                     NewFileList[Conversions.ToInteger(N)] = Operators.ConcatenateObject(FileList[Conversions.ToInteger(N)], FDE);
