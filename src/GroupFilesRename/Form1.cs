@@ -44,7 +44,7 @@ namespace GroupFileRename
 							result = "Pass";
 							try
 							{
-								Microsoft.VisualBasic.FileSystem.Rename(StringType.FromObject(ObjectType.AddObj(ObjectType.AddObj(ObjectType.AddObj(this.path, this.FileList[IntegerType.FromObject(k)]), "."), this.ExtList[IntegerType.FromObject(k)])), StringType.FromObject(ObjectType.AddObj(ObjectType.AddObj(ObjectType.AddObj(this.path, this.NewFileList[IntegerType.FromObject(k)]), "."), this.NewExtList[IntegerType.FromObject(k)])));
+								Microsoft.VisualBasic.FileSystem.Rename(StringType.FromObject(ObjectType.AddObj(ObjectType.AddObj(ObjectType.AddObj(this.path, this.FileList[IntegerType.FromObject(k)]), ObjectType.ObjTst(this.ExtList[IntegerType.FromObject(k)], "", false) != 0 ? "." : ""), this.ExtList[IntegerType.FromObject(k)])), StringType.FromObject(ObjectType.AddObj(ObjectType.AddObj(ObjectType.AddObj(this.path, this.NewFileList[IntegerType.FromObject(k)]), ObjectType.ObjTst(this.NewExtList[IntegerType.FromObject(k)], "", false) != 0 ? "." : ""), this.NewExtList[IntegerType.FromObject(k)])));
 							}
 							catch (Exception ex)
 							{
