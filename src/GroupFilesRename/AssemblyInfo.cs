@@ -1,5 +1,6 @@
 using System;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 [assembly: AssemblyTitle("")]
@@ -12,3 +13,4 @@ using System.Runtime.InteropServices;
 [assembly: Guid("d44cc520-652e-41ca-94d4-f592dde38a27")]
 
 [assembly: AssemblyVersion("1.0.*")]
+[assembly: InternalsVisibleTo("GroupFilesRename.Tests")]
