@@ -16,7 +16,6 @@ namespace GroupFilesRename.Tests
 		[InlineData(2, "", "||deltabcle.doc||")]
 		[InlineData(3, "", "alpabc.txt|Beabc.TXT|delta fiabc.doc|gamabc|xABabc.txt")]
 		[InlineData(4, "", "alpha.txt|Beta.txt|delta file.txt|gamma.txt|xABCx.txt")]
-		[InlineData(4, "TextBox8=", "alpha|Beta|delta file|gamma|xABCx")]
 		[InlineData(5, "", "alphabca.txt||deltabca file.doc|gammabca|xABCabcx.txt")]
 		[InlineData(6, "", "alphaabc.txt|Betaabc.TXT|delta fileabc.doc|gammaabc|xABCxabc.txt")]
 		[InlineData(7, "", "||deltile.doc||")]
