@@ -15,7 +15,7 @@ namespace GroupFilesRename.Tests
 			string[] files = Enumerable.Range(1, 12).Select(n => n == 5 ? "f05" : "f" + n.ToString("00") + ".txt").ToArray();
 			using (Window window = new Window(files))
 			{
-				PreviewTests.Check(window, 6);
+				window.Rule(6);
 				window.Form.Button2.PerformClick();
 				Assert.Contains(Trial, Window.Answer(window.Form.Button3.PerformClick, "Yes").Single());
 				string[] renamed = files.Take(10).Select(file => file.Replace(".txt", "") + "abc" + (file.EndsWith(".txt") ? ".txt" : "")).ToArray();
@@ -30,7 +30,7 @@ namespace GroupFilesRename.Tests
 		{
 			using (Window window = new Window("a.txt", "aabc.txt"))
 			{
-				PreviewTests.Check(window, 6);
+				window.Rule(6);
 				window.Form.Button2.PerformClick();
 				Window.Answer(window.Form.Button3.PerformClick, "Yes");
 				Assert.Equal(new[] { "a.txt", "aabcabc.txt" }, window.Files());
@@ -45,10 +45,10 @@ namespace GroupFilesRename.Tests
 			const string NeedPreview = "Please press Preview button to preview first";
 			using (Window window = new Window("a.txt"))
 			{
-				PreviewTests.Check(window, 6);
+				window.Rule(6);
 				Assert.Contains(NeedPreview, Window.Answer(window.Form.Button3.PerformClick, "OK").Single());
 				window.Form.Button2.PerformClick();
-				PreviewTests.Check(window, 10);
+				window.Rule(10);
 				Assert.Contains(NeedPreview, Window.Answer(window.Form.Button3.PerformClick, "OK").Single());
 				Assert.Equal(new[] { "a.txt" }, window.Files());
 				window.Form.Button2.PerformClick();
@@ -63,7 +63,7 @@ namespace GroupFilesRename.Tests
 		{
 			using (Window window = new Window("a.txt"))
 			{
-				PreviewTests.Check(window, 6);
+				window.Rule(6);
 				window.Form.Button2.PerformClick();
 				Assert.Contains(Trial, Window.Answer(window.Form.MenuItem8.PerformClick, "No").Single());
 				Assert.Equal(new[] { "a.txt" }, window.Files());

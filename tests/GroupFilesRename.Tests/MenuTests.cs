@@ -26,7 +26,7 @@ namespace GroupFilesRename.Tests
 		{
 			using (Window window = new Window("alpha.txt", "gamma"))
 			{
-				PreviewTests.Check(window, 10);
+				window.Rule(10);
 				window.Form.MenuItem5.PerformClick();
 				Assert.Equal(new[] { "alpha.txt > ALPHA.TXT", "gamma > GAMMA" }, window.Rows());
 			}

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Windows.Forms;
 using Xunit;
 
 namespace GroupFilesRename.Tests
@@ -52,7 +51,7 @@ namespace GroupFilesRename.Tests
 					File.SetLastWriteTime(Path.Combine(window.Folder, file), new DateTime(2007, 3, 4, 12, 0, 0));
 				}
 				window.Set(fields);
-				Check(window, rule);
+				window.Rule(rule);
 				window.Form.Button2.PerformClick();
 				Assert.Equal(newNames, string.Join("|", window.Rows().Select(row => row.Split(new[] { " > " }, StringSplitOptions.None)[1])));
 			}
@@ -74,7 +73,7 @@ namespace GroupFilesRename.Tests
 			{
 				File.SetLastWriteTime(Path.Combine(window.Folder, "alpha.txt"), new DateTime(2007, 3, 4, 12, 0, 0));
 				window.Set("TextBox23=1;ComboBox3=" + format);
-				Check(window, 12);
+				window.Rule(12);
 				window.Form.Button2.PerformClick();
 				Assert.Equal(new[] { "alpha.txt > " + date + "alpha.txt" }, window.Rows());
 			}
@@ -89,11 +88,6 @@ namespace GroupFilesRename.Tests
 				window.Form.Button2.PerformClick();
 				Assert.Equal(new[] { "alpha.txt > ", "Beta.TXT > ", "xABCx.txt > xdefx.txt" }, window.Rows());
 			}
-		}
-
-		internal static void Check(Window window, int rule)
-		{
-			((RadioButton)typeof(GroupFileRename.Form1).GetProperty("RadioButton" + rule, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(window.Form)).Checked = true;
 		}
 	}
 }

@@ -34,13 +34,24 @@ namespace GroupFilesRename.Tests
 		{
 			foreach (string[] field in fields.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries).Select(f => f.Split('=')))
 			{
-				Control control = (Control)typeof(Form1).GetProperty(field[0], BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
+				Control control = Control(field[0]);
 				if (control is ComboBox)
 				{
 					((ComboBox)control).SelectedIndex = -1;
 				}
 				control.Text = field[1];
 			}
+		}
+
+		// Checks the radio button of rule 1 to 15.
+		public void Rule(int rule)
+		{
+			((RadioButton)Control("RadioButton" + rule)).Checked = true;
+		}
+
+		Control Control(string name)
+		{
+			return (Control)typeof(Form1).GetProperty(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
 		}
 
 		// Each row of the list: current name, new name and, after Execute, status.
