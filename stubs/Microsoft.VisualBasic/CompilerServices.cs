@@ -37,7 +37,7 @@ namespace Microsoft.VisualBasic.CompilerServices
 			{
 				return ConcatenateObject(Left, Right);
 			}
-			return Arithmetic(Left, Right, Left == null && Right == null ? 0 : Conversions.ToDouble(Left) + Conversions.ToDouble(Right));
+			return Arithmetic(Left, Right, Conversions.ToDouble(Left) + Conversions.ToDouble(Right));
 		}
 
 		public static object SubtractObject(object Left, object Right)
