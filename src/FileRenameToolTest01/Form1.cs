@@ -327,7 +327,7 @@ namespace GroupFileRename
                     NewFileList[(int)Convert.ToInt32(i)] = "";
                     NewExtList[(int)Convert.ToInt32(i)] = "";
                 }
-                else if (Conversion.Val(TextBox14.Text) + Conversion.Val(TextBox13.Text) > Strings.Len(FileList[(int)Convert.ToInt32(i)]))
+                else if (Conversion.Val(TextBox14.Text) + Conversion.Val(TextBox13.Text) > Strings.Len(FileList[(int)Convert.ToInt32(i)]) + 1)
                 {
                     NewFileList[(int)Convert.ToInt32(i)] = "";
                     NewExtList[(int)Convert.ToInt32(i)] = "";

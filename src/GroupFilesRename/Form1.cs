@@ -243,7 +243,16 @@ namespace GroupFileRename
 
 		private void MenuItem6_Click(object sender, System.EventArgs e)
 		{
-			System.Diagnostics.Process.Start("GroupFilesRename.hlp");
+			try
+			{
+				System.Diagnostics.Process.Start("GroupFilesRename.hlp");
+			}
+			catch (Exception ex)
+			{
+				ProjectData.SetProjectError(ex);
+				Interaction.MsgBox("The help file GroupFilesRename.hlp could not be opened", MsgBoxStyle.OkOnly, null);
+				ProjectData.ClearProjectError();
+			}
 		}
 
 		private void MenuItem2_Click(object sender, System.EventArgs e)

@@ -18,6 +18,7 @@ namespace GroupFilesRename.Tests
 		[InlineData(5, "", "alphabca.txt||deltabca file.doc|gammabca|xABCabcx.txt")]
 		[InlineData(6, "", "alphaabc.txt|Betaabc.TXT|delta fileabc.doc|gammaabc|xABCxabc.txt")]
 		[InlineData(7, "", "||deltile.doc||")]
+		[InlineData(7, "TextBox14=3;TextBox13=3", "al.txt||de file.doc|ga|xA.txt")]
 		[InlineData(8, "", "alp.txt|Be.TXT|delta fi.doc|gam|xAB.txt")]
 		[InlineData(9, "", "||delta fi.doc||")]
 		[InlineData(10, "", "ALPHA.TXT|BETA.TXT|DELTA FILE.DOC|GAMMA|XABCX.TXT")]
