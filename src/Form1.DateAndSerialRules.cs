@@ -35,8 +35,8 @@ namespace GroupFileRename
 
             for (N = 0; Conversions.ToDouble(N) <= loopTo; N = Operators.AddObject(N, 1))
             {
-                NewFileList[Conversions.ToInteger(N)] = NewLateBinding.LateGet(null, typeof(Strings), "UCase", new object[] { FileList[Conversions.ToInteger(N)] }, null, null, null);
-                NewExtList[Conversions.ToInteger(N)] = NewLateBinding.LateGet(null, typeof(Strings), "UCase", new object[] { ExtList[Conversions.ToInteger(N)] }, null, null, null);
+                NewFileList[Conversions.ToInteger(N)] = Strings.UCase(Conversions.ToString(FileList[Conversions.ToInteger(N)]));
+                NewExtList[Conversions.ToInteger(N)] = Strings.UCase(Conversions.ToString(ExtList[Conversions.ToInteger(N)]));
             }
         }
 
@@ -47,8 +47,8 @@ namespace GroupFileRename
 
             for (N = 0; Conversions.ToDouble(N) <= loopTo; N = Operators.AddObject(N, 1))
             {
-                NewFileList[Conversions.ToInteger(N)] = NewLateBinding.LateGet(null, typeof(Strings), "LCase", new object[] { FileList[Conversions.ToInteger(N)] }, null, null, null);
-                NewExtList[Conversions.ToInteger(N)] = NewLateBinding.LateGet(null, typeof(Strings), "LCase", new object[] { ExtList[Conversions.ToInteger(N)] }, null, null, null);
+                NewFileList[Conversions.ToInteger(N)] = Strings.LCase(Conversions.ToString(FileList[Conversions.ToInteger(N)]));
+                NewExtList[Conversions.ToInteger(N)] = Strings.LCase(Conversions.ToString(ExtList[Conversions.ToInteger(N)]));
             }
         }
         public void AddDateBefore()

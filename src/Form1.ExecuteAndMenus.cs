@@ -95,39 +95,21 @@ namespace GroupFileRename
 					{
 						if (ObjectType.ObjTst(this.ExtList[IntegerType.FromObject(k)], "", false) != 0)
 						{
-							LateBinding.LateCall(this.ListView1.Items, null, "Add", new object[] { ObjectType.AddObj(ObjectType.AddObj(this.FileList[IntegerType.FromObject(k)], "."), this.ExtList[IntegerType.FromObject(k)]) }, null, null);
+							this.ListView1.Items.Add(StringType.FromObject(ObjectType.AddObj(ObjectType.AddObj(this.FileList[IntegerType.FromObject(k)], "."), this.ExtList[IntegerType.FromObject(k)])));
 						}
 						else
 						{
-							object[] arg = new object[] { RuntimeHelpers.GetObjectValue(this.FileList[IntegerType.FromObject(k)]) };
-							bool[] array = new bool[] { true };
-							LateBinding.LateCall(this.ListView1.Items, null, "Add", arg, null, array);
-							if (array[0])
-							{
-								this.FileList[IntegerType.FromObject(k)] = RuntimeHelpers.GetObjectValue(arg[0]);
-							}
+							this.ListView1.Items.Add(StringType.FromObject(this.FileList[IntegerType.FromObject(k)]));
 						}
 						if (ObjectType.ObjTst(this.NewExtList[IntegerType.FromObject(k)], "", false) != 0)
 						{
-							LateBinding.LateCall(this.ListView1.Items[IntegerType.FromObject(k)].SubItems, null, "Add", new object[] { ObjectType.AddObj(ObjectType.AddObj(this.NewFileList[IntegerType.FromObject(k)], "."), this.NewExtList[IntegerType.FromObject(k)]) }, null, null);
+							this.ListView1.Items[IntegerType.FromObject(k)].SubItems.Add(StringType.FromObject(ObjectType.AddObj(ObjectType.AddObj(this.NewFileList[IntegerType.FromObject(k)], "."), this.NewExtList[IntegerType.FromObject(k)])));
 						}
 						else
 						{
-							object[] arg = new object[] { RuntimeHelpers.GetObjectValue(this.NewFileList[IntegerType.FromObject(k)]) };
-							bool[] array2 = new bool[] { true };
-							LateBinding.LateCall(this.ListView1.Items[IntegerType.FromObject(k)].SubItems, null, "Add", arg, null, array2);
-							if (array2[0])
-							{
-								this.NewFileList[IntegerType.FromObject(k)] = RuntimeHelpers.GetObjectValue(arg[0]);
-							}
+							this.ListView1.Items[IntegerType.FromObject(k)].SubItems.Add(StringType.FromObject(this.NewFileList[IntegerType.FromObject(k)]));
 						}
-						object[] arg2 = new object[] { RuntimeHelpers.GetObjectValue(this.Status[IntegerType.FromObject(k)]) };
-						bool[] array3 = new bool[] { true };
-						LateBinding.LateCall(this.ListView1.Items[IntegerType.FromObject(k)].SubItems, null, "Add", arg2, null, array3);
-						if (array3[0])
-						{
-							this.Status[IntegerType.FromObject(k)] = RuntimeHelpers.GetObjectValue(arg2[0]);
-						}
+						this.ListView1.Items[IntegerType.FromObject(k)].SubItems.Add(StringType.FromObject(this.Status[IntegerType.FromObject(k)]));
 						if (ObjectType.ObjTst(this.Status[IntegerType.FromObject(k)], "Pass", false) == 0)
 						{
 							this.ListView1.Items[IntegerType.FromObject(k)].ForeColor = System.Drawing.Color.Green;

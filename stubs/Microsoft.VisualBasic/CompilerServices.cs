@@ -3,7 +3,6 @@
 namespace Microsoft.VisualBasic.CompilerServices
 {
 	using System;
-	using System.Reflection;
 
 	public static class Conversions
 	{
@@ -120,29 +119,6 @@ namespace Microsoft.VisualBasic.CompilerServices
 		public static void ClearProjectError()
 		{
 			Error = null;
-		}
-	}
-
-	public static class NewLateBinding
-	{
-		public static object LateGet(object Instance, Type Type, string MemberName, object[] Arguments, string[] ArgumentNames, Type[] TypeArguments, bool[] CopyBack)
-		{
-			return LateBinding.Invoke(Instance, Type, MemberName, Arguments);
-		}
-	}
-
-	public static class LateBinding
-	{
-		public static void LateCall(object o, Type objType, string name, object[] args, string[] paramnames, bool[] CopyBack)
-		{
-			Invoke(o, objType, name, args);
-		}
-
-		// Calls the member of that name whose parameters fit the arguments; ByRef arguments come back in the array.
-		internal static object Invoke(object Instance, Type Type, string MemberName, object[] Arguments)
-		{
-			BindingFlags flags = BindingFlags.InvokeMethod | BindingFlags.GetProperty | BindingFlags.Public | BindingFlags.IgnoreCase | (Instance == null ? BindingFlags.Static : BindingFlags.Instance);
-			return (Type ?? Instance.GetType()).InvokeMember(MemberName, flags, null, Instance, Arguments);
 		}
 	}
 
