@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -46,16 +45,14 @@ namespace GroupFileRename
 							{
 								Microsoft.VisualBasic.FileSystem.Rename(StringType.FromObject(ObjectType.AddObj(ObjectType.AddObj(ObjectType.AddObj(this.path, this.FileList[IntegerType.FromObject(k)]), ObjectType.ObjTst(this.ExtList[IntegerType.FromObject(k)], "", false) != 0 ? "." : ""), this.ExtList[IntegerType.FromObject(k)])), StringType.FromObject(ObjectType.AddObj(ObjectType.AddObj(ObjectType.AddObj(this.path, this.NewFileList[IntegerType.FromObject(k)]), ObjectType.ObjTst(this.NewExtList[IntegerType.FromObject(k)], "", false) != 0 ? "." : ""), this.NewExtList[IntegerType.FromObject(k)])));
 							}
-							catch (Exception ex)
+							catch (Exception)
 							{
-								ProjectData.SetProjectError(ex);
 								result = "Fail";
-								ProjectData.ClearProjectError();
 							}
 							if (ObjectType.ObjTst(result, "Pass", false) == 0)
 							{
-								this.FileList[IntegerType.FromObject(k)] = RuntimeHelpers.GetObjectValue(this.NewFileList[IntegerType.FromObject(k)]);
-								this.ExtList[IntegerType.FromObject(k)] = RuntimeHelpers.GetObjectValue(this.NewExtList[IntegerType.FromObject(k)]);
+								this.FileList[IntegerType.FromObject(k)] = this.NewFileList[IntegerType.FromObject(k)];
+								this.ExtList[IntegerType.FromObject(k)] = this.NewExtList[IntegerType.FromObject(k)];
 								this.NewFileList[IntegerType.FromObject(k)] = "";
 								this.NewExtList[IntegerType.FromObject(k)] = "";
 								this.Status[IntegerType.FromObject(k)] = "Pass";
@@ -164,17 +161,17 @@ namespace GroupFileRename
 
 		private void MenuItem3_Click(object sender, System.EventArgs e)
 		{
-			this.Button1_Click(RuntimeHelpers.GetObjectValue(sender), e);
+			this.Button1_Click(sender, e);
 		}
 
 		private void MenuItem5_Click(object sender, System.EventArgs e)
 		{
-			this.Button2_Click(RuntimeHelpers.GetObjectValue(sender), e);
+			this.Button2_Click(sender, e);
 		}
 
 		private void MenuItem8_Click(object sender, System.EventArgs e)
 		{
-			this.Button3_Click(RuntimeHelpers.GetObjectValue(sender), e);
+			this.Button3_Click(sender, e);
 		}
 
 		private void MenuItem9_Click(object sender, System.EventArgs e)
@@ -211,11 +208,9 @@ namespace GroupFileRename
 			{
 				System.Diagnostics.Process.Start("http://www.quaredor.com/GroupFilesRename");
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
-				ProjectData.SetProjectError(ex);
 				obj = "Fail";
-				ProjectData.ClearProjectError();
 			}
 			if (ObjectType.ObjTst(obj, "Fail", false) == 0)
 			{
@@ -229,11 +224,9 @@ namespace GroupFileRename
 			{
 				System.Diagnostics.Process.Start("GroupFilesRename.hlp");
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
-				ProjectData.SetProjectError(ex);
 				Interaction.MsgBox("The help file GroupFilesRename.hlp could not be opened", MsgBoxStyle.OkOnly, null);
-				ProjectData.ClearProjectError();
 			}
 		}
 
@@ -320,7 +313,7 @@ namespace GroupFileRename
 		{
 			public int Compare(object x, object y)
 			{
-				return new CaseInsensitiveComparer().Compare(RuntimeHelpers.GetObjectValue(y), RuntimeHelpers.GetObjectValue(x));
+				return new CaseInsensitiveComparer().Compare(y, x);
 			}
 		}
 
@@ -328,7 +321,7 @@ namespace GroupFileRename
 		{
 			public int Compare(object x, object y)
 			{
-				return new CaseInsensitiveComparer().Compare(RuntimeHelpers.GetObjectValue(x), RuntimeHelpers.GetObjectValue(y));
+				return new CaseInsensitiveComparer().Compare(x, y);
 			}
 		}
 	}

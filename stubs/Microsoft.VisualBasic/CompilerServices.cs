@@ -105,23 +105,6 @@ namespace Microsoft.VisualBasic.CompilerServices
 		}
 	}
 
-	public static class ProjectData
-	{
-		// What Visual Basic's Err object reports.
-		[ThreadStatic]
-		internal static Exception Error;
-
-		public static void SetProjectError(Exception ex)
-		{
-			Error = ex;
-		}
-
-		public static void ClearProjectError()
-		{
-			Error = null;
-		}
-	}
-
 	public static class ObjectType
 	{
 		public static int ObjTst(object o1, object o2, bool TextCompare)
