@@ -11,7 +11,7 @@ namespace GroupFileRename
         public void Truncate()
         {
             object N = default;
-            var loopTo = Conversions.ToInteger(Operators.SubtractObject(FileListSize, 1));
+            var loopTo = FileListSize - 1;
 
             for (N = 0; Conversions.ToDouble(N) <= loopTo; N = Operators.AddObject(N, 1))
             {
@@ -31,7 +31,7 @@ namespace GroupFileRename
         public void UpperCase()
         {
             object N = default;
-            var loopTo = Conversions.ToInteger(Operators.SubtractObject(FileListSize, 1));
+            var loopTo = FileListSize - 1;
 
             for (N = 0; Conversions.ToDouble(N) <= loopTo; N = Operators.AddObject(N, 1))
             {
@@ -43,7 +43,7 @@ namespace GroupFileRename
         public void LowerCase()
         {
             object N = default;
-            var loopTo = Conversions.ToInteger(Operators.SubtractObject(FileListSize, 1));
+            var loopTo = FileListSize - 1;
 
             for (N = 0; Conversions.ToDouble(N) <= loopTo; N = Operators.AddObject(N, 1))
             {
@@ -55,7 +55,7 @@ namespace GroupFileRename
         {
             object N = default;
             object FD;
-            var loopTo = Conversions.ToInteger(Operators.SubtractObject(FileListSize, 1));
+            var loopTo = FileListSize - 1;
 
             for (N = 0; Conversions.ToDouble(N) <= loopTo; N = Operators.AddObject(N, 1))
             {
@@ -87,7 +87,7 @@ namespace GroupFileRename
         {
             object N = default;
             object FDE;
-            var loopTo = Conversions.ToInteger(Operators.SubtractObject(FileListSize, 1));
+            var loopTo = FileListSize - 1;
 
             for (N = 0; Conversions.ToDouble(N) <= loopTo; N = Operators.AddObject(N, 1))
             {
@@ -235,10 +235,10 @@ namespace GroupFileRename
                 if (Conversions.ToBoolean(Operators.OrObject(Operators.ConditionalCompareObjectEqual(ComboBox1.SelectedItem, "ascending", false), Operators.ConditionalCompareObjectEqual(ComboBox1.SelectedItem, "descending", false))))
                 {
                     if (Operators.ConditionalCompareObjectEqual(ComboBox1.SelectedItem, "ascending", false))
-                        Array.Sort(FileList, ExtList, 0, Conversions.ToInteger(FileListSize), Normal);
+                        Array.Sort(FileList, ExtList, 0, FileListSize, Normal);
                     else
-                        Array.Sort(FileList, ExtList, 0, Conversions.ToInteger(FileListSize), Reverse);
-                    var loopTo = Conversions.ToInteger(Operators.SubtractObject(FileListSize, 1));
+                        Array.Sort(FileList, ExtList, 0, FileListSize, Reverse);
+                    var loopTo = FileListSize - 1;
                     for (N = 0; Conversions.ToDouble(N) <= loopTo; N = Operators.AddObject(N, 1))
                     {
                         NN = Convert.ToString(Operators.AddObject(Operators.MultiplyObject(N, Conversion.Val(TextBox20.Text)), Conversion.Val(TextBox19.Text)));
@@ -250,7 +250,7 @@ namespace GroupFileRename
                 }
                 else
                 {
-                    var loopTo1 = Conversions.ToInteger(Operators.SubtractObject(FileListSize, 1));
+                    var loopTo1 = FileListSize - 1;
                     for (N = 0; Conversions.ToDouble(N) <= loopTo1; N = Operators.AddObject(N, 1))
                     {
                         NewFileList[Conversions.ToInteger(N)] = "";
@@ -260,7 +260,7 @@ namespace GroupFileRename
             }
             else
             {
-                var loopTo2 = Conversions.ToInteger(Operators.SubtractObject(FileListSize, 1));
+                var loopTo2 = FileListSize - 1;
                 for (N = 0; Conversions.ToDouble(N) <= loopTo2; N = Operators.AddObject(N, 1))
                 {
                     NewFileList[Conversions.ToInteger(N)] = "";
@@ -279,10 +279,10 @@ namespace GroupFileRename
                 if (Conversions.ToBoolean(Operators.OrObject(Operators.ConditionalCompareObjectEqual(ComboBox2.SelectedItem, "ascending", false), Operators.ConditionalCompareObjectEqual(ComboBox2.SelectedItem, "descending", false))))
                 {
                     if (Operators.ConditionalCompareObjectEqual(ComboBox2.SelectedItem, "ascending", false))
-                        Array.Sort(FileList, ExtList, 0, Conversions.ToInteger(FileListSize), Normal);
+                        Array.Sort(FileList, ExtList, 0, FileListSize, Normal);
                     else
-                        Array.Sort(FileList, ExtList, 0, Conversions.ToInteger(FileListSize), Reverse);
-                    var loopTo = Conversions.ToInteger(Operators.SubtractObject(FileListSize, 1));
+                        Array.Sort(FileList, ExtList, 0, FileListSize, Reverse);
+                    var loopTo = FileListSize - 1;
                     for (N = 0; Conversions.ToDouble(N) <= loopTo; N = Operators.AddObject(N, 1))
                     {
                         NN = Convert.ToString(Operators.AddObject(Operators.MultiplyObject(N, Conversion.Val(TextBox21.Text)), Conversion.Val(TextBox22.Text)));
@@ -294,7 +294,7 @@ namespace GroupFileRename
                 }
                 else
                 {
-                    var loopTo1 = Conversions.ToInteger(Operators.SubtractObject(FileListSize, 1));
+                    var loopTo1 = FileListSize - 1;
                     for (N = 0; Conversions.ToDouble(N) <= loopTo1; N = Operators.AddObject(N, 1))
                     {
                         NewFileList[Conversions.ToInteger(N)] = "";
@@ -304,7 +304,7 @@ namespace GroupFileRename
             }
             else
             {
-                var loopTo2 = Conversions.ToInteger(Operators.SubtractObject(FileListSize, 1));
+                var loopTo2 = FileListSize - 1;
                 for (N = 0; Conversions.ToDouble(N) <= loopTo2; N = Operators.AddObject(N, 1))
                 {
                     NewFileList[Conversions.ToInteger(N)] = "";

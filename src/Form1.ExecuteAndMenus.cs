@@ -13,7 +13,7 @@ namespace GroupFileRename
 			object i;
 			object j;
 			object k;
-			if (BooleanType.FromObject(this.NeedPreview))
+			if (this.NeedPreview)
 			{
 				Interaction.MsgBox("Please press Preview button to preview first", MsgBoxStyle.OkOnly, null);
 			}
@@ -29,7 +29,7 @@ namespace GroupFileRename
 				}
 				if (ObjectType.ObjTst(result, MsgBoxResult.Yes, false) == 0)
 				{
-					j = ObjectType.SubObj(this.FileListSize, 1);
+					j = this.FileListSize - 1;
 					for (k = 0; ObjectType.ObjTst(k, j, false) <= 0; k = ObjectType.AddObj(k, 1))
 					{
 						this.Status[IntegerType.FromObject(k)] = "";
@@ -71,7 +71,7 @@ namespace GroupFileRename
 					}
 					if (BooleanType.FromObject(ObjectType.BitAndObj(ObjectType.ObjTst(j, 10, false) == 0, ObjectType.ObjTst(this.Mode, "trial", false) == 0)))
 					{
-						object last = ObjectType.SubObj(this.FileListSize, 1);
+						object last = this.FileListSize - 1;
 						for (i = k; ObjectType.ObjTst(i, last, false) <= 0; i = ObjectType.AddObj(i, 1))
 						{
 							if (ObjectType.ObjTst(this.NewFileList[IntegerType.FromObject(i)], "", false) == 0)
@@ -87,7 +87,7 @@ namespace GroupFileRename
 						}
 					}
 					this.ListView1.Items.Clear();
-					j = ObjectType.SubObj(this.FileListSize, 1);
+					j = this.FileListSize - 1;
 					for (k = 0; ObjectType.ObjTst(k, j, false) <= 0; k = ObjectType.AddObj(k, 1))
 					{
 						if (ObjectType.ObjTst(this.ExtList[IntegerType.FromObject(k)], "", false) != 0)

@@ -42,24 +42,24 @@ namespace GroupFileRename
                             object dotPos = Strings.InStrRev(Convert.ToString(anFile), ".");
                             if (Convert.ToInt32(dotPos) == 0)
                             {
-                                FileList[(int)Convert.ToInt32(FileListSize)] = anFile;
-                                ExtList[(int)Convert.ToInt32(FileListSize)] = "";
+                                FileList[FileListSize] = anFile;
+                                ExtList[FileListSize] = "";
                             }
                             else
                             {
-                                FileList[(int)Convert.ToInt32(FileListSize)] = ((string)anFile).Substring(0, (int)(Convert.ToInt32(dotPos) - 1));
-                                ExtList[(int)Convert.ToInt32(FileListSize)] = ((string)anFile).Substring(Convert.ToInt32(dotPos));
+                                FileList[FileListSize] = ((string)anFile).Substring(0, Convert.ToInt32(dotPos) - 1);
+                                ExtList[FileListSize] = ((string)anFile).Substring(Convert.ToInt32(dotPos));
                             }
-                            FileListSize = Convert.ToInt32(FileListSize) + 1;
+                            FileListSize = FileListSize + 1;
 
-                            if (Convert.ToInt32(FileListSize) + 2 > Information.UBound(FileList, 1))
+                            if (FileListSize + 2 > Information.UBound(FileList, 1))
                             {
                                 anExt = Information.UBound(FileList, 1) + 100;
-                                FileList = (object[])Utils.CopyArray(FileList, new object[((int)Convert.ToInt32(anExt)+1)]);
-                                ExtList = (object[])Utils.CopyArray(ExtList, new object[((int)Convert.ToInt32(anExt)+1)]);
-                                NewFileList = (object[])Utils.CopyArray(NewFileList, new object[((int)Convert.ToInt32(anExt)+1)]);
-                                NewExtList = (object[])Utils.CopyArray(NewExtList, new object[((int)Convert.ToInt32(anExt)+1)]);
-                                Status = (object[])Utils.CopyArray(Status, new object[((int)Convert.ToInt32(anExt)+1)]);
+                                FileList = (object[])Utils.CopyArray(FileList, new object[Convert.ToInt32(anExt)+1]);
+                                ExtList = (object[])Utils.CopyArray(ExtList, new object[Convert.ToInt32(anExt)+1]);
+                                NewFileList = (object[])Utils.CopyArray(NewFileList, new object[Convert.ToInt32(anExt)+1]);
+                                NewExtList = (object[])Utils.CopyArray(NewExtList, new object[Convert.ToInt32(anExt)+1]);
+                                Status = (object[])Utils.CopyArray(Status, new object[Convert.ToInt32(anExt)+1]);
                             }
                             anFile = FileSystem.Dir();
 
@@ -129,32 +129,32 @@ namespace GroupFileRename
                     }
                     else
                     {
-                        for (i = 0d; (Conversions.ToDouble(i) <= Conversions.ToDouble(FileListSize) - 1); i = Conversions.ToDouble(i) + 1)
+                        for (i = 0d; (Conversions.ToDouble(i) <= FileListSize - 1); i = Conversions.ToDouble(i) + 1)
                         {
-                            NewFileList[(int)Convert.ToInt32(i)] = "";
-                            NewExtList[(int)Convert.ToInt32(i)] = "";
+                            NewFileList[Convert.ToInt32(i)] = "";
+                            NewExtList[Convert.ToInt32(i)] = "";
                         }
                     }
 
                     //Generate List
                     ListView1.Items.Clear();
-                    for (i = 0d; (Conversions.ToDouble(i) <= Conversions.ToDouble(FileListSize) - 1); i = Conversions.ToDouble(i) + 1)
+                    for (i = 0d; (Conversions.ToDouble(i) <= FileListSize - 1); i = Conversions.ToDouble(i) + 1)
                     {
-                        if (Convert.ToString(ExtList[(int)Convert.ToInt32(i)]) != "")
+                        if (Convert.ToString(ExtList[Convert.ToInt32(i)]) != "")
                         {
-                            ListView1.Items.Add(Convert.ToString(FileList[(int)Convert.ToInt32(i)]) + "." + Convert.ToString(ExtList[(int)Convert.ToInt32(i)]));
+                            ListView1.Items.Add(Convert.ToString(FileList[Convert.ToInt32(i)]) + "." + Convert.ToString(ExtList[Convert.ToInt32(i)]));
                         }
                         else
                         {
-                            ListView1.Items.Add(Convert.ToString(FileList[(int)Convert.ToInt32(i)]));
+                            ListView1.Items.Add(Convert.ToString(FileList[Convert.ToInt32(i)]));
                         }
-                        if (Convert.ToString(NewExtList[(int)Convert.ToInt32(i)]) != "")
+                        if (Convert.ToString(NewExtList[Convert.ToInt32(i)]) != "")
                         {
-                            ListView1.Items[(int)Convert.ToInt32(i)].SubItems.Add(Convert.ToString(NewFileList[(int)Convert.ToInt32(i)]) + "." + Convert.ToString(NewExtList[(int)Convert.ToInt32(i)]));
+                            ListView1.Items[Convert.ToInt32(i)].SubItems.Add(Convert.ToString(NewFileList[Convert.ToInt32(i)]) + "." + Convert.ToString(NewExtList[Convert.ToInt32(i)]));
                         }
                         else
                         {
-                            ListView1.Items[(int)Convert.ToInt32(i)].SubItems.Add(Convert.ToString(NewFileList[(int)Convert.ToInt32(i)]));
+                            ListView1.Items[Convert.ToInt32(i)].SubItems.Add(Convert.ToString(NewFileList[Convert.ToInt32(i)]));
                         }
 
                     }
@@ -169,32 +169,32 @@ namespace GroupFileRename
         {
             object i = null;
             object searchPos = null;
-            for (i = 0d; (Conversions.ToDouble(i) <= Conversions.ToDouble(FileListSize) - 1); i = Conversions.ToDouble(i) + 1)
+            for (i = 0d; (Conversions.ToDouble(i) <= FileListSize - 1); i = Conversions.ToDouble(i) + 1)
             {
             
                 {   
-                    searchPos = Strings.InStr(Strings.UCase(Convert.ToString(FileList[(int)Convert.ToInt32(i)])), Strings.UCase(TextBox2.Text), CompareMethod.Binary);
+                    searchPos = Strings.InStr(Strings.UCase(Convert.ToString(FileList[Convert.ToInt32(i)])), Strings.UCase(TextBox2.Text), CompareMethod.Binary);
                     
                     if (TextBox2.Text == "")
                     {
-                        NewFileList[(int)Convert.ToInt32(i)] = "";
-                        NewExtList[(int)Convert.ToInt32(i)] = "";
+                        NewFileList[Convert.ToInt32(i)] = "";
+                        NewExtList[Convert.ToInt32(i)] = "";
                     }
                     else if (Convert.ToInt32(searchPos) == 0)
                     {
-                        NewFileList[(int)Convert.ToInt32(i)] = "";
-                        NewExtList[(int)Convert.ToInt32(i)] = "";
+                        NewFileList[Convert.ToInt32(i)] = "";
+                        NewExtList[Convert.ToInt32(i)] = "";
                     }
-                    else if ((Convert.ToInt32(searchPos) == 1) && (Strings.Len(TextBox2.Text) == Strings.Len(FileList[(int)Convert.ToInt32(i)])) && (TextBox3.Text == ""))
+                    else if ((Convert.ToInt32(searchPos) == 1) && (Strings.Len(TextBox2.Text) == Strings.Len(FileList[Convert.ToInt32(i)])) && (TextBox3.Text == ""))
                     {
-                        NewFileList[(int)Convert.ToInt32(i)] = "";
-                        NewExtList[(int)Convert.ToInt32(i)] = "";
+                        NewFileList[Convert.ToInt32(i)] = "";
+                        NewExtList[Convert.ToInt32(i)] = "";
                     }
                     else
                     {
-                        NewFileList[(int)Convert.ToInt32(i)] = ((string)FileList[(int)Convert.ToInt32(i)]).Substring(0, ((int)Convert.ToInt32(Conversions.ToDouble(searchPos) - 1))) + TextBox3.Text + ((string)FileList[(int)Convert.ToInt32(i)]).Substring((int)Convert.ToInt32(Conversions.ToDouble(searchPos) + Strings.Len(TextBox2.Text) - 1));
+                        NewFileList[Convert.ToInt32(i)] = ((string)FileList[Convert.ToInt32(i)]).Substring(0, Convert.ToInt32(Conversions.ToDouble(searchPos) - 1)) + TextBox3.Text + ((string)FileList[Convert.ToInt32(i)]).Substring(Convert.ToInt32(Conversions.ToDouble(searchPos) + Strings.Len(TextBox2.Text) - 1));
 
-                        NewExtList[(int)Convert.ToInt32(i)] = ExtList[(int)Convert.ToInt32(i)];
+                        NewExtList[Convert.ToInt32(i)] = ExtList[Convert.ToInt32(i)];
                     }
                 
                 }
@@ -204,27 +204,27 @@ namespace GroupFileRename
         public void ReplaceMid()
         {
             object i = null;
-            for (i = 0d; (Conversions.ToDouble(i) <= Conversions.ToDouble(FileListSize) - 1); i = Conversions.ToDouble(i) + 1)
+            for (i = 0d; (Conversions.ToDouble(i) <= FileListSize - 1); i = Conversions.ToDouble(i) + 1)
             {
                 //TextBox9 is Position
                 //TextBox7 is the end position
                 //TextBox10 is New Text
-                if ((Conversion.Val(TextBox9.Text) <= 0) | (Conversion.Val(TextBox9.Text) > Conversion.Val(TextBox7.Text)) | (Conversion.Val(TextBox7.Text) > Strings.Len(FileList[(int)Convert.ToInt32(i)])))
+                if ((Conversion.Val(TextBox9.Text) <= 0) | (Conversion.Val(TextBox9.Text) > Conversion.Val(TextBox7.Text)) | (Conversion.Val(TextBox7.Text) > Strings.Len(FileList[Convert.ToInt32(i)])))
                 {
-                    NewFileList[(int)Convert.ToInt32(i)] = "";
-                    NewExtList[(int)Convert.ToInt32(i)] = "";
+                    NewFileList[Convert.ToInt32(i)] = "";
+                    NewExtList[Convert.ToInt32(i)] = "";
                 }
             
-                else if ((Conversion.Val(TextBox9.Text) == 1 & Conversion.Val(TextBox7.Text) == Strings.Len(FileList[(int)Convert.ToInt32(i)])) & (Strings.Trim(TextBox10.Text) == ""))
+                else if ((Conversion.Val(TextBox9.Text) == 1 & Conversion.Val(TextBox7.Text) == Strings.Len(FileList[Convert.ToInt32(i)])) & (Strings.Trim(TextBox10.Text) == ""))
                 {
-                    NewFileList[(int)Convert.ToInt32(i)] = "";
-                    NewExtList[(int)Convert.ToInt32(i)] = "";
+                    NewFileList[Convert.ToInt32(i)] = "";
+                    NewExtList[Convert.ToInt32(i)] = "";
                 }
 
                 else
                 {
-                    NewFileList[(int)Convert.ToInt32(i)] = Strings.Left(Convert.ToString(FileList[(int)Convert.ToInt32(i)]), (System.Convert.ToInt32(Math.Round(Conversion.Val(TextBox9.Text) - 1)))) + TextBox10.Text + Strings.Right(Convert.ToString(FileList[(int)Convert.ToInt32(i)]), (System.Convert.ToInt32(Math.Round(Strings.Len(FileList[(int)Convert.ToInt32(i)]) - Conversion.Val(TextBox7.Text)))));
-                    NewExtList[(int)Convert.ToInt32(i)] = ExtList[(int)Convert.ToInt32(i)];
+                    NewFileList[Convert.ToInt32(i)] = Strings.Left(Convert.ToString(FileList[Convert.ToInt32(i)]), (System.Convert.ToInt32(Math.Round(Conversion.Val(TextBox9.Text) - 1)))) + TextBox10.Text + Strings.Right(Convert.ToString(FileList[Convert.ToInt32(i)]), (System.Convert.ToInt32(Math.Round(Strings.Len(FileList[Convert.ToInt32(i)]) - Conversion.Val(TextBox7.Text)))));
+                    NewExtList[Convert.ToInt32(i)] = ExtList[Convert.ToInt32(i)];
                 }
             }
         }
@@ -233,24 +233,24 @@ namespace GroupFileRename
         public void ReplaceLast()
         {
             object i = null;
-            for (i = 0d; (Conversions.ToDouble(i) <= Conversions.ToDouble(FileListSize) - 1); i = Conversions.ToDouble(i) + 1)
+            for (i = 0d; (Conversions.ToDouble(i) <= FileListSize - 1); i = Conversions.ToDouble(i) + 1)
             {
                 //TextBox12 is Last position
                 //TextBox11 is new text
-                if ((Conversion.Val(TextBox12.Text) < 0) | (Conversion.Val(TextBox12.Text) > Strings.Len(FileList[(int)Convert.ToInt32(i)])))
+                if ((Conversion.Val(TextBox12.Text) < 0) | (Conversion.Val(TextBox12.Text) > Strings.Len(FileList[Convert.ToInt32(i)])))
                 {
-                    NewFileList[(int)Convert.ToInt32(i)] = "";
-                    NewExtList[(int)Convert.ToInt32(i)] = "";
+                    NewFileList[Convert.ToInt32(i)] = "";
+                    NewExtList[Convert.ToInt32(i)] = "";
                 }
-                else if (Strings.Len(FileList[(int)Convert.ToInt32(i)]) - Conversion.Val(TextBox12.Text) + Strings.Len(TextBox11.Text) <= 0)
+                else if (Strings.Len(FileList[Convert.ToInt32(i)]) - Conversion.Val(TextBox12.Text) + Strings.Len(TextBox11.Text) <= 0)
                 {
-                    NewFileList[(int)Convert.ToInt32(i)] = "";
-                    NewExtList[(int)Convert.ToInt32(i)] = "";
+                    NewFileList[Convert.ToInt32(i)] = "";
+                    NewExtList[Convert.ToInt32(i)] = "";
                 }
                 else
                 {
-                    NewFileList[(int)Convert.ToInt32(i)] = Strings.Left(Convert.ToString(FileList[(int)Convert.ToInt32(i)]), System.Convert.ToInt32(Math.Round(Strings.Len(FileList[(int)Convert.ToInt32(i)]) - Conversion.Val(TextBox12.Text)))) + TextBox11.Text;
-                    NewExtList[(int)Convert.ToInt32(i)] = ExtList[(int)Convert.ToInt32(i)];
+                    NewFileList[Convert.ToInt32(i)] = Strings.Left(Convert.ToString(FileList[Convert.ToInt32(i)]), System.Convert.ToInt32(Math.Round(Strings.Len(FileList[Convert.ToInt32(i)]) - Conversion.Val(TextBox12.Text)))) + TextBox11.Text;
+                    NewExtList[Convert.ToInt32(i)] = ExtList[Convert.ToInt32(i)];
                 }
             }
 
@@ -259,37 +259,37 @@ namespace GroupFileRename
         public void ReplaceExtension()
         {
             object i = null;
-            for (i = 0d; (Conversions.ToDouble(i) <= Conversions.ToDouble(FileListSize) - 1); i = Conversions.ToDouble(i) + 1)
+            for (i = 0d; (Conversions.ToDouble(i) <= FileListSize - 1); i = Conversions.ToDouble(i) + 1)
             {
                 //(TextBox8) is the new extension
 
-                NewFileList[(int)Convert.ToInt32(i)] = FileList[(int)Convert.ToInt32(i)];
-                NewExtList[(int)Convert.ToInt32(i)] = TextBox8.Text;
+                NewFileList[Convert.ToInt32(i)] = FileList[Convert.ToInt32(i)];
+                NewExtList[Convert.ToInt32(i)] = TextBox8.Text;
             }
         }
         //Insert before
         public void InsertBefore()
         {
             object i = null;
-            for (i = 0d; (Conversions.ToDouble(i) <= Conversions.ToDouble(FileListSize) - 1); i = Conversions.ToDouble(i) + 1)
+            for (i = 0d; (Conversions.ToDouble(i) <= FileListSize - 1); i = Conversions.ToDouble(i) + 1)
             {
                 //Text5 is the location for change
                 //Text4 is the new text
 
                 if (TextBox4.Text == "")
                 {
-                    NewFileList[(int)Convert.ToInt32(i)] = "";
-                    NewExtList[(int)Convert.ToInt32(i)] = "";
+                    NewFileList[Convert.ToInt32(i)] = "";
+                    NewExtList[Convert.ToInt32(i)] = "";
                 }
-                else if ((Conversion.Val(TextBox5.Text) <= 0) | (Conversion.Val(TextBox5.Text) >= Strings.Len(FileList[(int)Convert.ToInt32(i)]) + 1))
+                else if ((Conversion.Val(TextBox5.Text) <= 0) | (Conversion.Val(TextBox5.Text) >= Strings.Len(FileList[Convert.ToInt32(i)]) + 1))
                 {
-                    NewFileList[(int)Convert.ToInt32(i)] = "";
-                    NewExtList[(int)Convert.ToInt32(i)] = "";
+                    NewFileList[Convert.ToInt32(i)] = "";
+                    NewExtList[Convert.ToInt32(i)] = "";
                 }
                 else
                 {
-                    NewFileList[(int)Convert.ToInt32(i)] = Strings.Left(Convert.ToString(FileList[(int)Convert.ToInt32(i)]), (System.Convert.ToInt32(Math.Round(Conversion.Val(TextBox5.Text) - 1)))) + TextBox4.Text + Strings.Mid(Convert.ToString(FileList[(int)Convert.ToInt32(i)]), (System.Convert.ToInt32(Math.Round(Conversion.Val(TextBox5.Text)))));
-                    NewExtList[(int)Convert.ToInt32(i)] = ExtList[(int)Convert.ToInt32(i)];
+                    NewFileList[Convert.ToInt32(i)] = Strings.Left(Convert.ToString(FileList[Convert.ToInt32(i)]), (System.Convert.ToInt32(Math.Round(Conversion.Val(TextBox5.Text) - 1)))) + TextBox4.Text + Strings.Mid(Convert.ToString(FileList[Convert.ToInt32(i)]), (System.Convert.ToInt32(Math.Round(Conversion.Val(TextBox5.Text)))));
+                    NewExtList[Convert.ToInt32(i)] = ExtList[Convert.ToInt32(i)];
                 }
             }
         }
@@ -297,18 +297,18 @@ namespace GroupFileRename
         public void InsertAfter()
         {
             object i = null;
-            for (i = 0d; (Conversions.ToDouble(i) <= Conversions.ToDouble(FileListSize) - 1); i = Conversions.ToDouble(i) + 1)
+            for (i = 0d; (Conversions.ToDouble(i) <= FileListSize - 1); i = Conversions.ToDouble(i) + 1)
             {
                 //Text6 is text to be added
                 if (TextBox6.Text == "")
                 {
-                    NewFileList[(int)Convert.ToInt32(i)] = "";
-                    NewExtList[(int)Convert.ToInt32(i)] = "";
+                    NewFileList[Convert.ToInt32(i)] = "";
+                    NewExtList[Convert.ToInt32(i)] = "";
                 }
                 else
                 {
-                    NewFileList[(int)Convert.ToInt32(i)] = FileList[(int)Convert.ToInt32(i)] + TextBox6.Text;
-                    NewExtList[(int)Convert.ToInt32(i)] = ExtList[(int)Convert.ToInt32(i)];
+                    NewFileList[Convert.ToInt32(i)] = FileList[Convert.ToInt32(i)] + TextBox6.Text;
+                    NewExtList[Convert.ToInt32(i)] = ExtList[Convert.ToInt32(i)];
                 }
             }
         }
@@ -317,30 +317,30 @@ namespace GroupFileRename
         public void DeleteMiddle()
         {
             object i = null;
-            for (i = 0d; (Conversions.ToDouble(i) <= Conversions.ToDouble(FileListSize) - 1); i = Conversions.ToDouble(i) + 1)
+            for (i = 0d; (Conversions.ToDouble(i) <= FileListSize - 1); i = Conversions.ToDouble(i) + 1)
             {
 
                 //Text14 is the start point for removal
                 //(Text13) is the length
                 if ((Conversion.Val(TextBox14.Text) <= 0) | (Conversion.Val(TextBox13.Text) <= 0))
                 {
-                    NewFileList[(int)Convert.ToInt32(i)] = "";
-                    NewExtList[(int)Convert.ToInt32(i)] = "";
+                    NewFileList[Convert.ToInt32(i)] = "";
+                    NewExtList[Convert.ToInt32(i)] = "";
                 }
-                else if (Conversion.Val(TextBox14.Text) + Conversion.Val(TextBox13.Text) > Strings.Len(FileList[(int)Convert.ToInt32(i)]) + 1)
+                else if (Conversion.Val(TextBox14.Text) + Conversion.Val(TextBox13.Text) > Strings.Len(FileList[Convert.ToInt32(i)]) + 1)
                 {
-                    NewFileList[(int)Convert.ToInt32(i)] = "";
-                    NewExtList[(int)Convert.ToInt32(i)] = "";
+                    NewFileList[Convert.ToInt32(i)] = "";
+                    NewExtList[Convert.ToInt32(i)] = "";
                 }
-                else if ((Conversion.Val(TextBox14.Text) == 1 & Conversion.Val(TextBox13.Text) >= Strings.Len(FileList[(int)Convert.ToInt32(i)])))
+                else if ((Conversion.Val(TextBox14.Text) == 1 & Conversion.Val(TextBox13.Text) >= Strings.Len(FileList[Convert.ToInt32(i)])))
                 {
-                    NewFileList[(int)Convert.ToInt32(i)] = "";
-                    NewExtList[(int)Convert.ToInt32(i)] = "";
+                    NewFileList[Convert.ToInt32(i)] = "";
+                    NewExtList[Convert.ToInt32(i)] = "";
                 }
                 else
                 {
-                    NewFileList[(int)Convert.ToInt32(i)] = Strings.Left(Convert.ToString(FileList[(int)Convert.ToInt32(i)]), (System.Convert.ToInt32(Math.Round(Conversion.Val(TextBox14.Text) - 1)))) + Strings.Mid(Convert.ToString(FileList[(int)Convert.ToInt32(i)]), (System.Convert.ToInt32(Math.Round(Conversion.Val(TextBox14.Text) + Conversion.Val(TextBox13.Text)))));
-                    NewExtList[(int)Convert.ToInt32(i)] = ExtList[(int)Convert.ToInt32(i)];
+                    NewFileList[Convert.ToInt32(i)] = Strings.Left(Convert.ToString(FileList[Convert.ToInt32(i)]), (System.Convert.ToInt32(Math.Round(Conversion.Val(TextBox14.Text) - 1)))) + Strings.Mid(Convert.ToString(FileList[Convert.ToInt32(i)]), (System.Convert.ToInt32(Math.Round(Conversion.Val(TextBox14.Text) + Conversion.Val(TextBox13.Text)))));
+                    NewExtList[Convert.ToInt32(i)] = ExtList[Convert.ToInt32(i)];
                 }
             }
         }
@@ -349,17 +349,17 @@ namespace GroupFileRename
         public void DeleteFromEnd()
         {
             object i = null;
-            for (i = 0d; (Conversions.ToDouble(i) <= Conversions.ToDouble(FileListSize) - 1); i = Conversions.ToDouble(i) + 1)
+            for (i = 0d; (Conversions.ToDouble(i) <= FileListSize - 1); i = Conversions.ToDouble(i) + 1)
             {
-                if ((Conversion.Val(TextBox16.Text) <= 0) | (Conversion.Val(TextBox16.Text) >= Strings.Len(FileList[(int)Convert.ToInt32(i)])))
+                if ((Conversion.Val(TextBox16.Text) <= 0) | (Conversion.Val(TextBox16.Text) >= Strings.Len(FileList[Convert.ToInt32(i)])))
                 {
-                    NewFileList[(int)Convert.ToInt32(i)] = "";
-                    NewExtList[(int)Convert.ToInt32(i)] = "";
+                    NewFileList[Convert.ToInt32(i)] = "";
+                    NewExtList[Convert.ToInt32(i)] = "";
                 }
                 else
                 {
-                    NewFileList[(int)Convert.ToInt32(i)] = Strings.Left(Convert.ToString(FileList[(int)Convert.ToInt32(i)]), (System.Convert.ToInt32(Math.Round(Strings.Len(FileList[(int)Convert.ToInt32(i)]) - Conversion.Val(TextBox16.Text)))));
-                    NewExtList[(int)Convert.ToInt32(i)] = ExtList[(int)Convert.ToInt32(i)];
+                    NewFileList[Convert.ToInt32(i)] = Strings.Left(Convert.ToString(FileList[Convert.ToInt32(i)]), (System.Convert.ToInt32(Math.Round(Strings.Len(FileList[Convert.ToInt32(i)]) - Conversion.Val(TextBox16.Text)))));
+                    NewExtList[Convert.ToInt32(i)] = ExtList[Convert.ToInt32(i)];
                 }
             }
         }

@@ -39,11 +39,6 @@ namespace Microsoft.VisualBasic.CompilerServices
 			return Arithmetic(Left, Right, Conversions.ToDouble(Left) + Conversions.ToDouble(Right));
 		}
 
-		public static object SubtractObject(object Left, object Right)
-		{
-			return Arithmetic(Left, Right, Conversions.ToDouble(Left) - Conversions.ToDouble(Right));
-		}
-
 		public static object MultiplyObject(object Left, object Right)
 		{
 			return Arithmetic(Left, Right, Conversions.ToDouble(Left) * Conversions.ToDouble(Right));
@@ -115,11 +110,6 @@ namespace Microsoft.VisualBasic.CompilerServices
 		public static object AddObj(object o1, object o2)
 		{
 			return Operators.AddObject(o1, o2);
-		}
-
-		public static object SubObj(object o1, object o2)
-		{
-			return Operators.SubtractObject(o1, o2);
 		}
 
 		public static object BitAndObj(object obj1, object obj2)
