@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using System.Windows.Forms;
 
 namespace GroupFileRename
 {

@@ -1,8 +1,3 @@
-using System;
-using System.Drawing;
-using System.Windows.Forms;
-using System.Security.Cryptography;
-using System.IO;
 namespace GroupFileRename
 {
 	public partial class Form1 : System.Windows.Forms.Form
