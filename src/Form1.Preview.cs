@@ -22,7 +22,7 @@ namespace GroupFileRename
         //Main function when the run button is clicked
         private void Button2_Click(System.Object sender, EventArgs e)
         {
-            object anExt = null;
+            object newUpperBound = null;
 
             if (Label1.Text != "")
             {
@@ -54,12 +54,12 @@ namespace GroupFileRename
 
                             if (FileListSize + 2 > Information.UBound(FileList, 1))
                             {
-                                anExt = Information.UBound(FileList, 1) + 100;
-                                FileList = (object[])Utils.CopyArray(FileList, new object[Convert.ToInt32(anExt)+1]);
-                                ExtList = (object[])Utils.CopyArray(ExtList, new object[Convert.ToInt32(anExt)+1]);
-                                NewFileList = (object[])Utils.CopyArray(NewFileList, new object[Convert.ToInt32(anExt)+1]);
-                                NewExtList = (object[])Utils.CopyArray(NewExtList, new object[Convert.ToInt32(anExt)+1]);
-                                Status = (object[])Utils.CopyArray(Status, new object[Convert.ToInt32(anExt)+1]);
+                                newUpperBound = Information.UBound(FileList, 1) + 100;
+                                FileList = (object[])Utils.CopyArray(FileList, new object[Convert.ToInt32(newUpperBound)+1]);
+                                ExtList = (object[])Utils.CopyArray(ExtList, new object[Convert.ToInt32(newUpperBound)+1]);
+                                NewFileList = (object[])Utils.CopyArray(NewFileList, new object[Convert.ToInt32(newUpperBound)+1]);
+                                NewExtList = (object[])Utils.CopyArray(NewExtList, new object[Convert.ToInt32(newUpperBound)+1]);
+                                Status = (object[])Utils.CopyArray(Status, new object[Convert.ToInt32(newUpperBound)+1]);
                             }
                             anFile = FileSystem.Dir();
 
