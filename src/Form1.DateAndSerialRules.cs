@@ -166,52 +166,51 @@ namespace GroupFileRename
         public object MonthInEnglish(object N)
         {
             object MonthInEnglishRet = default;
-            object Month = N;
-            if (Operators.ConditionalCompareObjectEqual(Month, 1, false))
+            if (Operators.ConditionalCompareObjectEqual(N, 1, false))
             {
                 MonthInEnglishRet = "Jan";
             }
-            else if (Operators.ConditionalCompareObjectEqual(Month, 2, false))
+            else if (Operators.ConditionalCompareObjectEqual(N, 2, false))
             {
                 MonthInEnglishRet = "Feb";
             }
-            else if (Operators.ConditionalCompareObjectEqual(Month, 3, false))
+            else if (Operators.ConditionalCompareObjectEqual(N, 3, false))
             {
                 MonthInEnglishRet = "Mar";
             }
-            else if (Operators.ConditionalCompareObjectEqual(Month, 4, false))
+            else if (Operators.ConditionalCompareObjectEqual(N, 4, false))
             {
                 MonthInEnglishRet = "Apr";
             }
-            else if (Operators.ConditionalCompareObjectEqual(Month, 5, false))
+            else if (Operators.ConditionalCompareObjectEqual(N, 5, false))
             {
                 MonthInEnglishRet = "May";
             }
-            else if (Operators.ConditionalCompareObjectEqual(Month, 6, false))
+            else if (Operators.ConditionalCompareObjectEqual(N, 6, false))
             {
                 MonthInEnglishRet = "Jun";
             }
-            else if (Operators.ConditionalCompareObjectEqual(Month, 7, false))
+            else if (Operators.ConditionalCompareObjectEqual(N, 7, false))
             {
                 MonthInEnglishRet = "Jul";
             }
-            else if (Operators.ConditionalCompareObjectEqual(Month, 8, false))
+            else if (Operators.ConditionalCompareObjectEqual(N, 8, false))
             {
                 MonthInEnglishRet = "Aug";
             }
-            else if (Operators.ConditionalCompareObjectEqual(Month, 9, false))
+            else if (Operators.ConditionalCompareObjectEqual(N, 9, false))
             {
                 MonthInEnglishRet = "Sep";
             }
-            else if (Operators.ConditionalCompareObjectEqual(Month, 10, false))
+            else if (Operators.ConditionalCompareObjectEqual(N, 10, false))
             {
                 MonthInEnglishRet = "Oct";
             }
-            else if (Operators.ConditionalCompareObjectEqual(Month, 11, false))
+            else if (Operators.ConditionalCompareObjectEqual(N, 11, false))
             {
                 MonthInEnglishRet = "Nov";
             }
-            else if (Operators.ConditionalCompareObjectEqual(Month, 12, false))
+            else if (Operators.ConditionalCompareObjectEqual(N, 12, false))
             {
                 MonthInEnglishRet = "Dec";
             }
