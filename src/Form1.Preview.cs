@@ -34,130 +34,128 @@ namespace GroupFileRename
 
                 //Set up variable for path only
                 path = Label1.Text + Path.DirectorySeparatorChar;
+                while (Convert.ToString(anFile) != "")
                 {
-                    while (Convert.ToString(anFile) != "")
+                    if (Convert.ToString(anFile) != "")
                     {
-                        if (Convert.ToString(anFile) != "")
+                        object dotPos = Strings.InStrRev(Convert.ToString(anFile), ".");
+                        if (Convert.ToInt32(dotPos) == 0)
                         {
-                            object dotPos = Strings.InStrRev(Convert.ToString(anFile), ".");
-                            if (Convert.ToInt32(dotPos) == 0)
-                            {
-                                FileList[FileListSize] = anFile;
-                                ExtList[FileListSize] = "";
-                            }
-                            else
-                            {
-                                FileList[FileListSize] = ((string)anFile).Substring(0, Convert.ToInt32(dotPos) - 1);
-                                ExtList[FileListSize] = ((string)anFile).Substring(Convert.ToInt32(dotPos));
-                            }
-                            FileListSize = FileListSize + 1;
-
-                            if (FileListSize + 2 > Information.UBound(FileList, 1))
-                            {
-                                newUpperBound = Information.UBound(FileList, 1) + 100;
-                                FileList = (object[])Utils.CopyArray(FileList, new object[Convert.ToInt32(newUpperBound)+1]);
-                                ExtList = (object[])Utils.CopyArray(ExtList, new object[Convert.ToInt32(newUpperBound)+1]);
-                                NewFileList = (object[])Utils.CopyArray(NewFileList, new object[Convert.ToInt32(newUpperBound)+1]);
-                                NewExtList = (object[])Utils.CopyArray(NewExtList, new object[Convert.ToInt32(newUpperBound)+1]);
-                                Status = (object[])Utils.CopyArray(Status, new object[Convert.ToInt32(newUpperBound)+1]);
-                            }
-                            anFile = FileSystem.Dir();
-
+                            FileList[FileListSize] = anFile;
+                            ExtList[FileListSize] = "";
                         }
-                    }
-                    object i = null;
-                    if (RadioButton1.Checked == true)
-                    {
-                        Replacement();
-                    }
-                    else if (RadioButton2.Checked == true)
-                    {
-                        ReplaceMid();
-                    }
-                    else if (RadioButton3.Checked == true)
-                    {
-                        ReplaceLast();
-                    }
-                    else if (RadioButton4.Checked == true)
-                    {
-                        ReplaceExtension();
-                    }
-                    else if (RadioButton5.Checked == true)
-                    {
-                        InsertBefore();
-                    }
-                    else if (RadioButton6.Checked == true)
-                    {
-                        InsertAfter();
-                    }
+                        else
+                        {
+                            FileList[FileListSize] = ((string)anFile).Substring(0, Convert.ToInt32(dotPos) - 1);
+                            ExtList[FileListSize] = ((string)anFile).Substring(Convert.ToInt32(dotPos));
+                        }
+                        FileListSize = FileListSize + 1;
 
-                    else if (RadioButton7.Checked == true)
-                    {
-                        DeleteMiddle();
+                        if (FileListSize + 2 > Information.UBound(FileList, 1))
+                        {
+                            newUpperBound = Information.UBound(FileList, 1) + 100;
+                            FileList = (object[])Utils.CopyArray(FileList, new object[Convert.ToInt32(newUpperBound)+1]);
+                            ExtList = (object[])Utils.CopyArray(ExtList, new object[Convert.ToInt32(newUpperBound)+1]);
+                            NewFileList = (object[])Utils.CopyArray(NewFileList, new object[Convert.ToInt32(newUpperBound)+1]);
+                            NewExtList = (object[])Utils.CopyArray(NewExtList, new object[Convert.ToInt32(newUpperBound)+1]);
+                            Status = (object[])Utils.CopyArray(Status, new object[Convert.ToInt32(newUpperBound)+1]);
+                        }
+                        anFile = FileSystem.Dir();
+
                     }
-                    else if (RadioButton8.Checked == true)
+                }
+                object i = null;
+                if (RadioButton1.Checked == true)
+                {
+                    Replacement();
+                }
+                else if (RadioButton2.Checked == true)
+                {
+                    ReplaceMid();
+                }
+                else if (RadioButton3.Checked == true)
+                {
+                    ReplaceLast();
+                }
+                else if (RadioButton4.Checked == true)
+                {
+                    ReplaceExtension();
+                }
+                else if (RadioButton5.Checked == true)
+                {
+                    InsertBefore();
+                }
+                else if (RadioButton6.Checked == true)
+                {
+                    InsertAfter();
+                }
+
+                else if (RadioButton7.Checked == true)
+                {
+                    DeleteMiddle();
+                }
+                else if (RadioButton8.Checked == true)
+                {
+                    DeleteFromEnd();
+                }
+                else if (RadioButton9.Checked == true)
+                {
+                    Truncate();
+                }
+                else if (RadioButton10.Checked == true)
+                {
+                    UpperCase();
+                }
+                else if (RadioButton11.Checked == true)
+                {
+                    LowerCase();
+                }
+                else if (RadioButton12.Checked == true)
+                {
+                    AddDateBefore();
+                }
+                else if (RadioButton13.Checked == true)
+                {
+                    AddDateEnd();
+                }
+                else if (RadioButton14.Checked == true)
+                {
+                    AddSerialNoBefore();
+                }
+                else if (RadioButton15.Checked == true)
+                {
+                    AddSerialNoEnd();
+                }
+                else
+                {
+                    for (i = 0d; (Conversions.ToDouble(i) <= FileListSize - 1); i = Conversions.ToDouble(i) + 1)
                     {
-                        DeleteFromEnd();
+                        NewFileList[Convert.ToInt32(i)] = "";
+                        NewExtList[Convert.ToInt32(i)] = "";
                     }
-                    else if (RadioButton9.Checked == true)
+                }
+
+                //Generate List
+                ListView1.Items.Clear();
+                for (i = 0d; (Conversions.ToDouble(i) <= FileListSize - 1); i = Conversions.ToDouble(i) + 1)
+                {
+                    if (Convert.ToString(ExtList[Convert.ToInt32(i)]) != "")
                     {
-                        Truncate();
-                    }
-                    else if (RadioButton10.Checked == true)
-                    {
-                        UpperCase();
-                    }
-                    else if (RadioButton11.Checked == true)
-                    {
-                        LowerCase();
-                    }
-                    else if (RadioButton12.Checked == true)
-                    {
-                        AddDateBefore();
-                    }
-                    else if (RadioButton13.Checked == true)
-                    {
-                        AddDateEnd();
-                    }
-                    else if (RadioButton14.Checked == true)
-                    {
-                        AddSerialNoBefore();
-                    }
-                    else if (RadioButton15.Checked == true)
-                    {
-                        AddSerialNoEnd();
+                        ListView1.Items.Add(Convert.ToString(FileList[Convert.ToInt32(i)]) + "." + Convert.ToString(ExtList[Convert.ToInt32(i)]));
                     }
                     else
                     {
-                        for (i = 0d; (Conversions.ToDouble(i) <= FileListSize - 1); i = Conversions.ToDouble(i) + 1)
-                        {
-                            NewFileList[Convert.ToInt32(i)] = "";
-                            NewExtList[Convert.ToInt32(i)] = "";
-                        }
+                        ListView1.Items.Add(Convert.ToString(FileList[Convert.ToInt32(i)]));
                     }
-
-                    //Generate List
-                    ListView1.Items.Clear();
-                    for (i = 0d; (Conversions.ToDouble(i) <= FileListSize - 1); i = Conversions.ToDouble(i) + 1)
+                    if (Convert.ToString(NewExtList[Convert.ToInt32(i)]) != "")
                     {
-                        if (Convert.ToString(ExtList[Convert.ToInt32(i)]) != "")
-                        {
-                            ListView1.Items.Add(Convert.ToString(FileList[Convert.ToInt32(i)]) + "." + Convert.ToString(ExtList[Convert.ToInt32(i)]));
-                        }
-                        else
-                        {
-                            ListView1.Items.Add(Convert.ToString(FileList[Convert.ToInt32(i)]));
-                        }
-                        if (Convert.ToString(NewExtList[Convert.ToInt32(i)]) != "")
-                        {
-                            ListView1.Items[Convert.ToInt32(i)].SubItems.Add(Convert.ToString(NewFileList[Convert.ToInt32(i)]) + "." + Convert.ToString(NewExtList[Convert.ToInt32(i)]));
-                        }
-                        else
-                        {
-                            ListView1.Items[Convert.ToInt32(i)].SubItems.Add(Convert.ToString(NewFileList[Convert.ToInt32(i)]));
-                        }
-
+                        ListView1.Items[Convert.ToInt32(i)].SubItems.Add(Convert.ToString(NewFileList[Convert.ToInt32(i)]) + "." + Convert.ToString(NewExtList[Convert.ToInt32(i)]));
                     }
+                    else
+                    {
+                        ListView1.Items[Convert.ToInt32(i)].SubItems.Add(Convert.ToString(NewFileList[Convert.ToInt32(i)]));
+                    }
+
                 }
 
             }
@@ -172,32 +170,30 @@ namespace GroupFileRename
             for (i = 0d; (Conversions.ToDouble(i) <= FileListSize - 1); i = Conversions.ToDouble(i) + 1)
             {
             
-                {   
-                    searchPos = Strings.InStr(Strings.UCase(Convert.ToString(FileList[Convert.ToInt32(i)])), Strings.UCase(TextBox2.Text), CompareMethod.Binary);
-                    
-                    if (TextBox2.Text == "")
-                    {
-                        NewFileList[Convert.ToInt32(i)] = "";
-                        NewExtList[Convert.ToInt32(i)] = "";
-                    }
-                    else if (Convert.ToInt32(searchPos) == 0)
-                    {
-                        NewFileList[Convert.ToInt32(i)] = "";
-                        NewExtList[Convert.ToInt32(i)] = "";
-                    }
-                    else if ((Convert.ToInt32(searchPos) == 1) && (Strings.Len(TextBox2.Text) == Strings.Len(FileList[Convert.ToInt32(i)])) && (TextBox3.Text == ""))
-                    {
-                        NewFileList[Convert.ToInt32(i)] = "";
-                        NewExtList[Convert.ToInt32(i)] = "";
-                    }
-                    else
-                    {
-                        NewFileList[Convert.ToInt32(i)] = ((string)FileList[Convert.ToInt32(i)]).Substring(0, Convert.ToInt32(Conversions.ToDouble(searchPos) - 1)) + TextBox3.Text + ((string)FileList[Convert.ToInt32(i)]).Substring(Convert.ToInt32(Conversions.ToDouble(searchPos) + Strings.Len(TextBox2.Text) - 1));
-
-                        NewExtList[Convert.ToInt32(i)] = ExtList[Convert.ToInt32(i)];
-                    }
+                searchPos = Strings.InStr(Strings.UCase(Convert.ToString(FileList[Convert.ToInt32(i)])), Strings.UCase(TextBox2.Text), CompareMethod.Binary);
                 
+                if (TextBox2.Text == "")
+                {
+                    NewFileList[Convert.ToInt32(i)] = "";
+                    NewExtList[Convert.ToInt32(i)] = "";
                 }
+                else if (Convert.ToInt32(searchPos) == 0)
+                {
+                    NewFileList[Convert.ToInt32(i)] = "";
+                    NewExtList[Convert.ToInt32(i)] = "";
+                }
+                else if ((Convert.ToInt32(searchPos) == 1) && (Strings.Len(TextBox2.Text) == Strings.Len(FileList[Convert.ToInt32(i)])) && (TextBox3.Text == ""))
+                {
+                    NewFileList[Convert.ToInt32(i)] = "";
+                    NewExtList[Convert.ToInt32(i)] = "";
+                }
+                else
+                {
+                    NewFileList[Convert.ToInt32(i)] = ((string)FileList[Convert.ToInt32(i)]).Substring(0, Convert.ToInt32(Conversions.ToDouble(searchPos) - 1)) + TextBox3.Text + ((string)FileList[Convert.ToInt32(i)]).Substring(Convert.ToInt32(Conversions.ToDouble(searchPos) + Strings.Len(TextBox2.Text) - 1));
+
+                    NewExtList[Convert.ToInt32(i)] = ExtList[Convert.ToInt32(i)];
+                }
+            
             }
         }
         //Replace Phrase by Mid
