@@ -203,16 +203,16 @@ namespace GroupFileRename
 
 		private void MenuItem10_Click(object sender, System.EventArgs e)
 		{
-			object obj = "Pass";
+			object result = "Pass";
 			try
 			{
 				System.Diagnostics.Process.Start("http://www.quaredor.com/GroupFilesRename");
 			}
 			catch (Exception)
 			{
-				obj = "Fail";
+				result = "Fail";
 			}
-			if (ObjectType.ObjTst(obj, "Fail", false) == 0)
+			if (ObjectType.ObjTst(result, "Fail", false) == 0)
 			{
 				Interaction.MsgBox("To purchase, please visit http://www.quaredor.com/GroupFilesRename", MsgBoxStyle.OkOnly, null);
 			}
