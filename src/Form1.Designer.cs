@@ -3,8 +3,6 @@ namespace GroupFileRename
 	using System;
 	using System.Runtime.CompilerServices;
 	using System.Windows.Forms;
-	using Microsoft.VisualBasic;
-	using Microsoft.VisualBasic.CompilerServices;
 
 	public partial class Form1 : System.Windows.Forms.Form
 	{
